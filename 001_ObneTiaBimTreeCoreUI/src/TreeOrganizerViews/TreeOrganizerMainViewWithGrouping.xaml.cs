@@ -1,0 +1,47 @@
+using ObneTia.Wpf.Preload;
+using System.ComponentModel;
+using System.Windows;
+
+namespace ObneTia.BimTreeCore.UI.TreeOrganizerViews
+{
+    /// <summary>
+    /// Логика взаимодействия для TreeOrganizerMainViewWithGrouping.xaml
+    /// </summary>
+    public partial class TreeOrganizerMainViewWithGrouping : Window
+    {
+        public TreeOrganizerMainViewWithGrouping()
+        {
+            Preloader.Load();
+            Closing += ViewClosing;
+            Loaded += MainView_Loaded;
+            InitializeComponent();
+        }
+
+        private void MainView_Loaded(object sender, RoutedEventArgs e)
+        {
+            Common.UI.WindowStateSettingsHelper.SetFormLocationByMouse(this);
+            ((Wpf.Extensions.Base.ViewModelBase)DataContext).ViewLoaded();
+            // Unsubscribed so placement and ViewLoaded happen only once, even if Loaded fires
+            // again.
+            Loaded -= MainView_Loaded;
+        }
+
+        private void ViewClosing(object sender, CancelEventArgs e)
+        {
+            var vm = (Wpf.Extensions.Base.ViewModelBase)DataContext;
+            if (!vm.CanClose(null)) { e.Cancel = true; return; }
+            // Detached first so a Close raised by vm.CloseView cannot re-enter CloseView during
+            // closing.
+            vm.Close -= CloseView;
+            vm.CloseView(true);
+        }
+
+        public void CloseView(bool b)
+        {
+            // Only valid when the window was opened with ShowDialog.
+            DialogResult = b;
+            ((Wpf.Extensions.Base.ViewModelBase)DataContext).Close -= CloseView;
+            Close();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ObneTia.SmartBrowser.Mui
+{
+    public class SmartBrowserMuiHack
+    {
+    }
+}
