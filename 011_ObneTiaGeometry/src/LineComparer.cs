@@ -1,6 +1,5 @@
 using Autodesk.Revit.DB;
 using System.Collections.Generic;
-using ObneTia.LoggingUtility;
 namespace ObneTia.Geometry
 {
     public class LineComparer : IEqualityComparer<Line>

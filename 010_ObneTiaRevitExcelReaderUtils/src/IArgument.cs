@@ -1,0 +1,7 @@
+namespace ObneTia.Revit.ExcelReader.Utils
+{
+    interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}
