@@ -6,9 +6,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
 using Newtonsoft.Json;
-using ObneTia.Repository;
 
 #endregion
 

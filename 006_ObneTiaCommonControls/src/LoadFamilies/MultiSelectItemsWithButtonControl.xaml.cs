@@ -1,4 +1,3 @@
-using ObneTia.BimCore.Common;
 using ObneTia.Wpf.Common;
 using System.Windows.Controls;
 

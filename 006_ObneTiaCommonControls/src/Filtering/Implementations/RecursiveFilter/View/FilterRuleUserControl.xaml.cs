@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ObneTia.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-using ObneTia.Repository;
 
 namespace ObneTia.CommonControls.Filtering.Implementations.RecursiveFilter.View;
 

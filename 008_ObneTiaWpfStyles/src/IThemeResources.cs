@@ -1,0 +1,9 @@
+namespace ObneTia.Wpf.Styles
+{
+    /// <summary>
+    /// Marks a resource dictionary that holds the resources of one theme.
+    /// </summary>
+    public interface IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObneTia.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}
