@@ -13,6 +13,6 @@ namespace ObneTia.Wpf.Preload {
             new ObneTia.TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
             new ObneTia.HelpWindow.ToolTipModlessWindow.HelpItem();
             new Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
-            }
         }
     }
+}
