@@ -5,9 +5,9 @@ namespace ObneTia.Utilities.GenericUtils
         public static void Swap<T>(ref T left, ref T right)
         {
             // Holds left's value, which the next assignment would otherwise overwrite.
-            var l = left;
+            var temp = left;
             left = right;
-            right = l;
+            right = temp;
         }
     }
 }

@@ -35,10 +35,10 @@ namespace ObneTia.BimTreeCore.UI.TreeOrganizerViews
             vm.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Requires the window to be opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((Wpf.Extensions.Base.ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

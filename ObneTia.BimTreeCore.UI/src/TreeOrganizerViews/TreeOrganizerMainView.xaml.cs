@@ -36,10 +36,10 @@ namespace ObneTia.BimTreeCore.UI.TreeOrganizerViews
             vm.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Only valid when the window was opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((Wpf.Extensions.Base.ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

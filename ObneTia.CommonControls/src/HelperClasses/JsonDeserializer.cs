@@ -67,11 +67,11 @@ namespace ObneTia.CommonControls.HelperClasses
         /// <summary>
         /// Returns null when serialization throws, so check the result before use.
         /// </summary>
-        public static string Serialize(object json)
+        public static string Serialize(object value)
         {
             try
             {
-                return JsonConvert.SerializeObject(json);
+                return JsonConvert.SerializeObject(value);
             }
             catch
             {
